@@ -1,0 +1,18 @@
+using GTP.AppFrame.BillTemplate.Controllers;
+using System.Collections.Generic;
+
+namespace WorkflowProject1.WFfunction2.Controllers
+{
+    public class WFfunction2ListPageUIController : BasicBillListPageUIController
+    {
+        protected override Dictionary<string, string> DataItems
+        {
+            get
+            {
+                Dictionary<string, string> dic = new Dictionary<string, string>();
+                dic.Add("BillQuery", "WorkflowProject1.WFfunction2.WFfunction2ListQuery");
+                return dic;
+            }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using GTP.Runtime;
+using GTP.Runtime.Criterion;
+using GTP.Runtime.Biz;
+using GTP.Runtime.Biz.Service;
+using GTP.Runtime.Biz.Bc;
+
+using WorkflowProject1.WFfunction2.Entities;
+
+namespace WorkflowProject1.WFfunction2.Services
+{
+    /// <summary>
+    /// 领域实体类subForm2(类型名: WorkflowProject1.WFfunction2.subForm2)的基础服务类，以限定名称命名。
+    /// </summary>
+    /// <remarks>
+    /// subForm2
+    /// </remarks>
+    public abstract class AbstractsubForm2Service : GTPEntityService<long, subForm2>
+    {
+       /// <summary>
+       /// 构造函数。
+       /// </summary>
+       /// <param name="entityName">实体的全类型名</param>
+       protected AbstractsubForm2Service(string entityName)
+           : base(entityName)
+       {
+       }
+    }
+}
