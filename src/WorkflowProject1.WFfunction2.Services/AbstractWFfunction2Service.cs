@@ -16,7 +16,7 @@ namespace WorkflowProject1.WFfunction2.Services
     /// <remarks>
     /// WFfunction2
     /// </remarks>
-    public abstract class AbstractWFfunction2Service : BasicBillService<WFfunction2>
+    public abstract class AbstractWFfunction2Service : BasicBillService<Entities.WFfunction2>
     {
        /// <summary>
        /// 构造函数。
