@@ -1,10 +1,8 @@
 using System;
 using GTP.AppFrame.BillTemplate.Controllers;
-using GTP.AppFrame.BillTemplate.Entities;
 using GTP.Org.Entities;
 using GTP.Runtime;
 using GTP.Runtime.Biz;
-using GTP.Runtime.DataObject.Entity;
 
 namespace Example
 {
