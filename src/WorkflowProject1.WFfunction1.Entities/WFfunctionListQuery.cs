@@ -19,7 +19,7 @@ namespace WorkflowProject1.WFfunction1.Entities
 	[Serializable]
 	public partial class WFfunctionListQuery : SimpleEntity
 	{
-        #region PublicMethod
+        #region [ Constructor ]
 
         /// <summary>
 		/// 构造函数

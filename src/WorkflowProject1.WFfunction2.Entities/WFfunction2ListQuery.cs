@@ -19,7 +19,7 @@ namespace WorkflowProject1.WFfunction2.Entities
 	[Serializable]
 	public partial class WFfunction2ListQuery : SimpleEntity
 	{
-        #region PublicMethod
+        #region [ Constructor ]
 
         /// <summary>
 		/// 构造函数
